@@ -54,9 +54,7 @@ public class OrphanController : MonoBehaviour
             GameManager.money -= 5000;
             for (i = 0; i < gameManager.orphansList.Count; i++)
             {
-                // Children are matched by age and name, so the first child sharing both values is
-                // the one destroyed.
-                if (gameManager.orphansList[i].GetComponent<OrphanController>().orphan.age == orphan.age && gameManager.orphansList[i].GetComponent<OrphanController>().orphan.name == orphan.name)
+                if (gameManager.orphansList[i] == gameObject)
                 {
                     break;
                 }
