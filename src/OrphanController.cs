@@ -62,6 +62,7 @@ public class OrphanController : MonoBehaviour
 
             GameManager.monthlyCost -= 155;
             Destroy(gameManager.orphansList[i]);
+            gameManager.orphansList.RemoveAt(i);
         }
     }
 }
